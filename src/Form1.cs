@@ -786,29 +786,30 @@ namespace eHMT
             // filled by setAlarmLevel; enables come from alarmRegLevelInformation. On an
             // unchecking call, the levels written are whatever setAlarmLevel last stored. Every
             // value is stored as a string; a bool becomes "True" or "False", which
-            // Convert.ToBoolean reads back.
+            // Convert.ToBoolean reads back. The values are turned into text first, since Mono's
+            // registry takes only a string for RegistryValueKind.String.
             switch(checkBox.Name)
             {
                 case "checkBoxSetupCpuTemperature":
                     //cpu temperature max
-                    configKey.SetValue("cpuTemperatureMax", alarmLevelInformation.cpuTemperatureMax, RegistryValueKind.String);
+                    configKey.SetValue("cpuTemperatureMax", alarmLevelInformation.cpuTemperatureMax.ToString(), RegistryValueKind.String);
 
                     //cpu temperature min
-                    configKey.SetValue("cpuTemperatureMin", alarmLevelInformation.cpuTemperatureMin, RegistryValueKind.String);
+                    configKey.SetValue("cpuTemperatureMin", alarmLevelInformation.cpuTemperatureMin.ToString(), RegistryValueKind.String);
 
                     //cpu temperature alarm
-                    configKey.SetValue("cpuTemperatureAlarmEnable", alarmRegLevelInformation.cpuTemperatureAlarmEnable, RegistryValueKind.String);
+                    configKey.SetValue("cpuTemperatureAlarmEnable", alarmRegLevelInformation.cpuTemperatureAlarmEnable.ToString(), RegistryValueKind.String);
                     break;
 
                 case "checkBoxSetupSystemTemperature":
                     //system temperature max
-                    configKey.SetValue("systemTemperatureMax", alarmLevelInformation.systemTemperatureMax, RegistryValueKind.String);
+                    configKey.SetValue("systemTemperatureMax", alarmLevelInformation.systemTemperatureMax.ToString(), RegistryValueKind.String);
 
                     //system temperature min
-                    configKey.SetValue("systemTemperatureMin", alarmLevelInformation.systemTemperatureMin, RegistryValueKind.String);
+                    configKey.SetValue("systemTemperatureMin", alarmLevelInformation.systemTemperatureMin.ToString(), RegistryValueKind.String);
 
                     //system temperature alarm
-                    configKey.SetValue("systemTemperatureAlarmEnable", alarmRegLevelInformation.systemTemperatureAlarmEnable, RegistryValueKind.String);
+                    configKey.SetValue("systemTemperatureAlarmEnable", alarmRegLevelInformation.systemTemperatureAlarmEnable.ToString(), RegistryValueKind.String);
                     break;
 
                 case "checkBoxSetupVCORE":
@@ -819,7 +820,7 @@ namespace eHMT
                     configKey.SetValue("vcoreMin", Convert.ToString(alarmLevelInformation.vcoreMin, System.Globalization.CultureInfo.InvariantCulture), RegistryValueKind.String);
 
                     //vcore alarm
-                    configKey.SetValue("vcoreAlarmEnable", alarmRegLevelInformation.vcoreAlarmEnable, RegistryValueKind.String);
+                    configKey.SetValue("vcoreAlarmEnable", alarmRegLevelInformation.vcoreAlarmEnable.ToString(), RegistryValueKind.String);
                     break;
 
                 case "checkBoxSetupVDIMM":
@@ -830,7 +831,7 @@ namespace eHMT
                     configKey.SetValue("vdimmMin", Convert.ToString(alarmLevelInformation.vdimmMin, System.Globalization.CultureInfo.InvariantCulture), RegistryValueKind.String);
 
                     //vdimm alarm
-                    configKey.SetValue("vdimmAlarmEnable", alarmRegLevelInformation.vdimmAlarmEnable, RegistryValueKind.String);
+                    configKey.SetValue("vdimmAlarmEnable", alarmRegLevelInformation.vdimmAlarmEnable.ToString(), RegistryValueKind.String);
                     break;
 
                 case "checkBoxSetupCpuFanSpeed":
@@ -856,7 +857,7 @@ namespace eHMT
                     break;
 
                 case "checkBoxSetup":
-                    configKey.SetValue("setupEnable", alarmRegLevelInformation.setupEnable, RegistryValueKind.String);
+                    configKey.SetValue("setupEnable", alarmRegLevelInformation.setupEnable.ToString(), RegistryValueKind.String);
                     break;
             }
             
