@@ -165,7 +165,7 @@ namespace eHMT.Tests
                 program.OutputDataReceived += (sender, e) => { lock (output) { output.AppendLine(e.Data); } };
                 program.BeginOutputReadLine();
                 Stopwatch waited = Stopwatch.StartNew();
-                while (!output.ToString().Contains("LEAVE: System.Windows.Forms.MessageBox:Show") && waited.Elapsed.TotalSeconds < 60)
+                while (!text(output).Contains("LEAVE: System.Windows.Forms.MessageBox:Show") && waited.Elapsed.TotalSeconds < 60)
                 {
                     // Return answers the message box once it has opened and has the focus.
                     Process.Start("xdotool", "key Return").WaitForExit();
@@ -176,10 +176,18 @@ namespace eHMT.Tests
                 {
                     program.Kill();
                 }
-                Assert.True(ended, output.ToString());
+                Assert.True(ended, text(output));
             }
-            Assert.Contains("This model is not support!", output.ToString());
-            Assert.DoesNotContain("Can't find", output.ToString());
+            Assert.Contains("This model is not support!", text(output));
+            Assert.DoesNotContain("Can't find", text(output));
+        }
+
+        static string text(StringBuilder output)
+        {
+            lock (output)
+            {
+                return output.ToString();
+            }
         }
     }
 }
