@@ -1360,6 +1360,7 @@ namespace eHMT
         /// <param name="e"></param>
         private void Form1_FormClosed(Object sender, FormClosedEventArgs e)
         {
+            notifyIconeHMT.Visible = false;
         }
 
         /// <summary>
@@ -1386,8 +1387,9 @@ namespace eHMT
             if (checkRunMode == 1)
             {
 
-                // Set the WindowState to minimize.
-                WindowState = FormWindowState.Minimized;
+                // Set the WindowState to minimize, posted so it runs after Shown: Mono drops a
+                // minimize asked for while the form is first being shown.
+                BeginInvoke(new MethodInvoker(delegate { WindowState = FormWindowState.Minimized; }));
 
                 // Attach a Resize event handler.
                 Resize += new EventHandler(Form1_Resize);
@@ -1574,6 +1576,7 @@ namespace eHMT
             if (biosInformation.modelName != "BAT-I2")
             {
                 MessageBox.Show("This model is not support!");
+                notifyIconeHMT.Visible = false;
                 Close();                // 關閉視窗
                 Environment.Exit(Environment.ExitCode);   // Exit program
             }

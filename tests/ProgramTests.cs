@@ -32,11 +32,12 @@ namespace eHMT.Tests
         }
 
         [Fact]
-        public void autoRunAsksToStartMinimizedWhichHidesItInTheTray()
+        public void autoRunStartsMinimizedAndHiddenInTheTray()
         {
             using (RunningForm running = new RunningForm(1))
             {
-                Assert.Equal(FormWindowState.Minimized, running.stateWhenShown);
+                Assert.Equal(FormWindowState.Minimized, running.form.WindowState);
+                Assert.False(running.form.Visible);
                 Assert.True(running.get<NotifyIcon>("notifyIconeHMT").Visible);
             }
         }
@@ -146,6 +147,7 @@ namespace eHMT.Tests
                 Assert.Equal("E&xit", exit.Text);
                 exit.PerformClick();
                 Assert.True(running.form.IsDisposed);
+                Assert.False(running.get<NotifyIcon>("notifyIconeHMT").Visible);
             }
         }
 
@@ -177,6 +179,7 @@ namespace eHMT.Tests
                     program.Kill();
                 }
                 Assert.True(ended, text(output));
+                Assert.Equal(0, program.ExitCode);
             }
             Assert.Contains("This model is not support!", text(output));
             Assert.DoesNotContain("Can't find", text(output));

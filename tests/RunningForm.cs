@@ -21,11 +21,6 @@ namespace eHMT.Tests
         /// </summary>
         public string messages = "";
 
-        /// <summary>
-        /// The window state that Form1's own Shown handler leaves.
-        /// </summary>
-        public FormWindowState stateWhenShown;
-
         public RunningForm(int runType)
         {
             System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 };
@@ -40,7 +35,6 @@ namespace eHMT.Tests
             };
             closer.Start();
             form = new Form1(runType);
-            form.Shown += (sender, e) => stateWhenShown = form.WindowState;
             form.Show();
             pump();
             closer.Dispose();
