@@ -305,25 +305,28 @@ namespace eHMT
 
             // Create a timer with a two seconds interval.
             timerHardwareMonitor.Elapsed += new System.Timers.ElapsedEventHandler(timerHardwareMonitorData);
-            // Elapsed runs on a thread-pool thread, not the UI thread, because no
-            // SynchronizingObject is set. Chart drawing therefore goes through Invoke in
-            // threadHardwareMonitorProc. The timers start last so that every object they read is
-            // filled first.
+            // With the form as SynchronizingObject, each timer's Elapsed runs on the UI thread,
+            // which owns the labels, sliders, combo box and charts that the handlers update. The
+            // timers start last so that every object they read is filled first.
+            timerHardwareMonitor.SynchronizingObject = this;
             timerHardwareMonitor.AutoReset = true;
             timerHardwareMonitor.Enabled = true;
 
             // Create a timer with a sixty seconds interval.
             timerCheckAlarm.Elapsed += new System.Timers.ElapsedEventHandler(timerCheckAlarmData);
+            timerCheckAlarm.SynchronizingObject = this;
             timerCheckAlarm.AutoReset = true;
             timerCheckAlarm.Enabled = true;
 
             //create a timer with 100 miliseconds interval
             timerBrightnessControl.Elapsed += new System.Timers.ElapsedEventHandler(timerBrightnessControlData);
+            timerBrightnessControl.SynchronizingObject = this;
             timerBrightnessControl.AutoReset = true;
             timerBrightnessControl.Enabled = true;
 
             //create a timer with 100 miliseconds interval
             timerAudioControl.Elapsed += new System.Timers.ElapsedEventHandler(timerAudioControlData);
+            timerAudioControl.SynchronizingObject = this;
             timerAudioControl.AutoReset = true;
             timerAudioControl.Enabled = true;
 
@@ -924,18 +927,16 @@ namespace eHMT
             if (getRawDataMonitorFlag == false)
             {
                 // getRawDataMonitorFlag keeps a later tick from starting a second read while this
-                // one runs, since an AutoReset timer fires every 2 s whether or not the last
-                // handler has returned. getRawDataAlarmFlag is raised only around the raw read and
-                // is cleared before the labels and charts update, so the alarm check waits only
-                // for the sensor data.
+                // one runs. getRawDataAlarmFlag is raised only around the raw read and is cleared
+                // before the labels and charts update.
                 getRawDataMonitorFlag = true;
                 getRawDataAlarmFlag = true;
                 getHardwareMonitorData();
                 getRawDataAlarmFlag = false;
                 updateHardwareMonitorData();
 
-                // Invoke blocks this thread until the UI thread has drawn the charts, so
-                // getRawDataMonitorFlag stays set until drawing is done.
+                // Invoke returns once the charts are drawn, so getRawDataMonitorFlag stays set
+                // until drawing is done.
                 threadHardwareMonitorProc();
                 getRawDataMonitorFlag = false;
             }
@@ -958,9 +959,9 @@ namespace eHMT
             //wait for raw data ready for alarm
             while (getRawDataAlarmFlag == true) ;
 
-            // The empty while loop above spins until the monitor tick has finished its raw read
-            // (getRawDataAlarmFlag). That way these four checks compare readings from one complete
-            // sample, not a half-updated one.
+            // This check and the monitor tick both run on the UI thread, so it never starts
+            // during the raw read (getRawDataAlarmFlag) and the loop above does not spin. These
+            // four checks compare readings from one complete sample, not a half-updated one.
             cpuTemperatureAlarmFlag = setAlarm.cpuTemperatureAlarm(temperatureInformation,
                                                                     alarmLevelInformation,
                                                                     alarmRegLevelInformation.cpuTemperatureAlarmEnable,
@@ -1588,8 +1589,8 @@ namespace eHMT
         public void threadHardwareMonitorProc()
         {
             eHMTDrawInvoke drawDelegate = new eHMTDrawInvoke(invokeToUpdateChart);
-            // The charts are controls owned by the UI thread, and this runs on the timer's pool
-            // thread. Drawing is therefore marshalled with Invoke, which waits for it to finish.
+            // The timer runs this on the UI thread, which owns the charts, so Invoke draws them
+            // at once, before it returns.
             Invoke(drawDelegate);
         }
 
@@ -1714,6 +1715,7 @@ namespace eHMT
             // The value name identifies the RunOnce entry, so writing it again replaces the old
             // entry and does not add a second one.
             configKey.SetValue("Obsalin E-Series RevC Hardware Monitor", Application.StartupPath + "\\Start", RegistryValueKind.String);
+            configKey.Dispose();
         }
     }
 }

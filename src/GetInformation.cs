@@ -360,9 +360,8 @@ namespace eHMT
         }
         /// <summary>
         /// Reports a missing LCD device when the handle is -1 or the adapter is the basic display
-        /// adapter. Brightness is read only when the first character of the OS version is 6 or
-        /// higher. Because only one digit is taken, a version such as "10.0" is read as 1 and
-        /// skipped.
+        /// adapter. Brightness is read only when the major OS version, the version's first field,
+        /// is 6 or higher.
         /// </summary>
         public void getMonitorBrightness( OSInformation osInformation, MonitorInformation monitorInformation, Label labelSetBrightness, TransTrackBar brightnessTransTrackBar)
         {
@@ -378,7 +377,8 @@ namespace eHMT
             else
             {
                 ManagementObjectSearcher screenSearcher = new ManagementObjectSearcher("SELECT * FROM Win32_DisplayConfiguration");
-                foreach (ManagementBaseObject MO in screenSearcher.Get())
+                ManagementObjectCollection screens = screenSearcher.Get();
+                foreach (ManagementBaseObject MO in screens)
                 {
                     foreach (PropertyData PD in MO.Properties)
                     {
@@ -390,6 +390,8 @@ namespace eHMT
                         }
                     }
                 }
+                screens.Dispose();
+                screenSearcher.Dispose();
 
                 if (monitorInformation.deviceName == "Microsoft Basic Display Adapter")
                 {
@@ -399,7 +401,7 @@ namespace eHMT
                 {
                     // Brightness is read before the level table. Both need the
                     // WmiMonitorBrightness class in root\WMI.
-                    if (Convert.ToDouble(osInformation.version.Substring(0, 1)) >= 6.0)
+                    if (Convert.ToDouble(osInformation.version.Split('.')[0]) >= 6.0)
                     {
                         getCurrentBrightness(monitorInformation, labelSetBrightness, brightnessTransTrackBar);
                         monitorInformation.brightnessLevels = getBrightnessLevels(monitorInformation);

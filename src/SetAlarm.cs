@@ -138,8 +138,8 @@ namespace eHMT
                     string stringBuf;
                     stringBuf = setAlarmTime();
                     // Index 3 skips the two-digit seconds field and its colon that open
-                    // setAlarmTime's text.
-                    string balloonTime = stringBuf.Substring(3, 16);
+                    // setAlarmTime's text; the 18 characters run to the end of the year.
+                    string balloonTime = stringBuf.Substring(3, 18);
                     // Reports only after the error count exceeds 25. Unlike the voltage checks,
                     // this method does not reset the count.
                     if (temperatureInformation.processorTemperatureErrorCount > (0 + 25))
@@ -170,7 +170,7 @@ namespace eHMT
                 {
                     string stringBuf;
                     stringBuf = setAlarmTime();
-                    string balloonTime = stringBuf.Substring(3, 16);
+                    string balloonTime = stringBuf.Substring(3, 18);
                     if (temperatureInformation.systemTemperatureErrorCount > (0 + 25))
                     {
                         showAlarmTabPage(stringBuf + "                                        Temperature is out of range! (System Temperature: " + temperatureInformation.systemTemperature.ToString() + ")", listBoxAlarm);
@@ -196,7 +196,7 @@ namespace eHMT
                 {
                     string stringBuf;
                     stringBuf = setAlarmTime();
-                    string balloonTime = stringBuf.Substring(3, 16);
+                    string balloonTime = stringBuf.Substring(3, 18);
                     // Resetting after a report means the next entry waits for the count to pass 25
                     // again.
                     if (voltageInformation.vCOREErrorCount > (0 + 25))
@@ -225,7 +225,7 @@ namespace eHMT
                 {
                     string stringBuf;
                     stringBuf = setAlarmTime();
-                    string balloonTime = stringBuf.Substring(3, 16);
+                    string balloonTime = stringBuf.Substring(3, 18);
                     if (voltageInformation.vDIMMErrorCount > (0 + 25))
                     {
                         showAlarmTabPage(stringBuf + "                                        Voltage is out of range! (VDIMM: " + voltageInformation.vDIMM.ToString() + ")", listBoxAlarm);
@@ -255,7 +255,7 @@ namespace eHMT
             {
                 string stringBuf;
                 stringBuf = setAlarmTime();
-                string balloonTime = stringBuf.Substring(3, 16);
+                string balloonTime = stringBuf.Substring(3, 18);
                 showAlarmTabPage(stringBuf + "                                        Fan Speed is out of range! (CPU Fan Speed: " + fanSpeedInformation.cpuFanSpeed.ToString() + ")", listBoxAlarm);
                 if (setupEnable)
                 {
@@ -274,7 +274,7 @@ namespace eHMT
             {
                 string stringBuf;
                 stringBuf = setAlarmTime();
-                string balloonTime = stringBuf.Substring(3, 16);
+                string balloonTime = stringBuf.Substring(3, 18);
                 showAlarmTabPage(stringBuf + "                                        Fan Speed is out of range! (System Fan Speed: " + fanSpeedInformation.systemFanSpeed.ToString() + ")", listBoxAlarm);
                 if (setupEnable)
                 {
@@ -341,14 +341,12 @@ namespace eHMT
 
             if (fileInfo.Exists == true)
             {
-                // When the size check archives the file it returns true, and this message is then
-                // not appended.
-                if (checkAlarmFileSize(alarmMessage) == false)
-                {
-                    sw = new StreamWriter(savePath + @"\" + "AlarmLog.txt", true);
-                    sw.WriteLine(tempString);
-                    sw.Close();
-                }
+                // Above the size limit the log is first archived and emptied; the message is then
+                // appended to the emptied log.
+                checkAlarmFileSize(alarmMessage);
+                sw = new StreamWriter(savePath + @"\" + "AlarmLog.txt", true);
+                sw.WriteLine(tempString);
+                sw.Close();
             }
             else
             {
@@ -455,12 +453,12 @@ namespace eHMT
 
             if (fileInfo.Exists == true)
             {
-                if (checkDebugFileSize(tempString) == false)
-                {
-                    sw = new StreamWriter(savePath + @"\" + "debugLog.txt", true);
-                    sw.WriteLine(tempString);
-                    sw.Close();
-                }
+                // Above the size limit the log is first archived and emptied; the message is then
+                // appended to the emptied log.
+                checkDebugFileSize(tempString);
+                sw = new StreamWriter(savePath + @"\" + "debugLog.txt", true);
+                sw.WriteLine(tempString);
+                sw.Close();
             }
             else
             {

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
@@ -63,6 +64,49 @@ namespace eHMT.Tests
                 running.form.timerBrightnessControlData(null, null);
                 Assert.Equal("70", running.text("labelSetBrightness"));
                 Assert.Equal(70, running.get<TrackBar>("brightnessTransTrackBar").Value);
+            }
+
+            // Windows 10 and later: the major version is 10, so the brightness and its levels are
+            // read as on 6.x.
+            MonitorInformation monitorInformation = new MonitorInformation();
+            new GetInformation().getMonitorBrightness(new OSInformation { version = "10.0.19045" }, monitorInformation, new Label(), new TransTrackBar { Maximum = 100 });
+            Assert.Equal(70, monitorInformation.currentBrightness);
+            Assert.Equal(new byte[] { 0, 50, 100 }, monitorInformation.brightnessLevels);
+        }
+
+        [Fact]
+        public void theTimersUpdateTheWindowOnItsOwnThread()
+        {
+            using (RunningForm running = new RunningForm(0))
+            {
+                int uiThread = Thread.CurrentThread.ManagedThreadId;
+                int changesOffThread = 0;
+                foreach (string label in new[] { "labelTemperatureCpuTemperatureData", "labelSetBrightness", "labelSetAudioVolume" })
+                {
+                    running.get<Control>(label).TextChanged += (sender, e) =>
+                    {
+                        if (Thread.CurrentThread.ManagedThreadId != uiThread)
+                        {
+                            Interlocked.Increment(ref changesOffThread);
+                        }
+                    };
+                }
+                edit(sensorsFile, "PECI 35", "PECI 25");
+                setState("power-brightness-ac", "70");
+                setState("volume", "0.3");
+                foreach (string timer in new[] { "timerHardwareMonitor", "timerBrightnessControl", "timerAudioControl" })
+                {
+                    running.get<System.Timers.Timer>(timer).Start();
+                }
+                for (int second = 0; second < 3; second++)
+                {
+                    running.pump();
+                }
+
+                Assert.Equal("75   ℃", running.text("labelTemperatureCpuTemperatureData"));
+                Assert.Equal("70", running.text("labelSetBrightness"));
+                Assert.Equal("30", running.text("labelSetAudioVolume"));
+                Assert.Equal(0, changesOffThread);
             }
         }
 

@@ -107,7 +107,7 @@ namespace eHMT.Tests
                 string line = Assert.Single(listBoxAlarm.Items.Cast<string>());
                 Assert.Matches(@"^\d\d:\d\d - \d\d/\d\d/\d{4} +Voltage is out of range! \(VDIMM: 1.5\)$", line);
                 Assert.Equal(line, Assert.Single(File.ReadAllLines(logFile("AlarmLog.txt"))));
-                Assert.Matches(@"^\d\d:\d\d - \d\d/\d\d/\d+ - Voltage is out of range!$", running.get<NotifyIcon>("notifyIconeHMT").BalloonTipText);
+                Assert.Matches(@"^\d\d:\d\d - \d\d/\d\d/\d{4} - Voltage is out of range!$", running.get<NotifyIcon>("notifyIconeHMT").BalloonTipText);
             }
         }
 

@@ -50,7 +50,7 @@ namespace eHMT.Tests
             string message = setAlarm.setAlarmTime() + "   first";
             string stamp = DateTime.ParseExact(message.Substring(0, 21), "ss:HH:mm - MM/dd/yyyy", CultureInfo.InvariantCulture).ToString("yyyy-MM-dd-HH-mm-ss");
 
-            // The message that finds the log full goes to no file; the next one starts the log anew.
+            // The message that finds the log full starts the log anew, and the next one follows it.
             setAlarm.saveAlarmLog(new ListBox(), message);
             setAlarm.saveAlarmLog(new ListBox(), setAlarm.setAlarmTime() + "   second");
             setAlarm.debugSaveAlarmLog("first");
@@ -62,8 +62,8 @@ namespace eHMT.Tests
             {
                 Assert.Equal(full, File.ReadAllText(alarmArchive));
                 Assert.Equal(full, File.ReadAllText(Assert.Single(debugArchives)));
-                Assert.EndsWith("   second", Assert.Single(File.ReadAllLines(logFile("AlarmLog.txt"))));
-                Assert.EndsWith("   second", Assert.Single(File.ReadAllLines(logFile("debugLog.txt"))));
+                Assert.Equal(new[] { "first", "second" }, File.ReadAllLines(logFile("AlarmLog.txt")).Select(line => line.Split(' ').Last()));
+                Assert.Equal(new[] { "first", "second" }, File.ReadAllLines(logFile("debugLog.txt")).Select(line => line.Split(' ').Last()));
             }
             finally
             {
