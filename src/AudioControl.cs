@@ -14,7 +14,7 @@ namespace eHMT
         /// <summary>
         /// targetVolume is a fraction from 0 to 1, so 0.66 sets 66 %.
         /// </summary>
-        public void setMasterTargetVolumeVolume(float targetVolume)
+        public void setMasterTargetVolume(float targetVolume)
         {
             setMasterVolume(targetVolume);
         }

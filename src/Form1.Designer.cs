@@ -45,7 +45,7 @@ namespace eHMT
             System.Windows.Forms.DataVisualization.Charting.Series series5 = new System.Windows.Forms.DataVisualization.Charting.Series();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.tabControleHMT = new System.Windows.Forms.TabControl();
-            this.tabControlSystem = new System.Windows.Forms.TabPage();
+            this.tabPageSystem = new System.Windows.Forms.TabPage();
             this.groupBoxHardwareControl = new System.Windows.Forms.GroupBox();
             this.labelRecallDefault = new System.Windows.Forms.Label();
             this.labelAudioVolume = new System.Windows.Forms.Label();
@@ -98,8 +98,8 @@ namespace eHMT
             this.chartTemperatureSystemTemperature = new System.Windows.Forms.DataVisualization.Charting.Chart();
             this.labelTemperatureCpuTemperature = new System.Windows.Forms.Label();
             this.labelTemperatureCpuTemperatureData = new System.Windows.Forms.Label();
-            this.labellabellabelTemperatureSystemTemperature = new System.Windows.Forms.Label();
-            this.labellabelTemperatureSystemTemperature = new System.Windows.Forms.Label();
+            this.labelTemperatureSystemTemperatureData = new System.Windows.Forms.Label();
+            this.labelTemperatureSystemTemperature = new System.Windows.Forms.Label();
             this.groupBoxVoltage = new System.Windows.Forms.GroupBox();
             this.labelVoltageVCORE = new System.Windows.Forms.Label();
             this.labelVoltageVCOREData = new System.Windows.Forms.Label();
@@ -144,7 +144,7 @@ namespace eHMT
             this.audioTransTrackBar = new TransTrackBar();
             this.brightnessTransTrackBar = new TransTrackBar();
             this.tabControleHMT.SuspendLayout();
-            this.tabControlSystem.SuspendLayout();
+            this.tabPageSystem.SuspendLayout();
             this.groupBoxHardwareControl.SuspendLayout();
             this.groupBoxDriveInformation.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.chartLogicalDisk)).BeginInit();
@@ -171,7 +171,7 @@ namespace eHMT
             // 
             // tabControleHMT
             // 
-            this.tabControleHMT.Controls.Add(this.tabControlSystem);
+            this.tabControleHMT.Controls.Add(this.tabPageSystem);
             this.tabControleHMT.Controls.Add(this.tabPageHardwareMonitor);
             this.tabControleHMT.Controls.Add(this.tabPageSetHardwareMonitorAlarm);
             this.tabControleHMT.Controls.Add(this.tabPageShowHardwareMonitorAlarm);
@@ -183,20 +183,20 @@ namespace eHMT
             this.tabControleHMT.TabIndex = 0;
             this.tabControleHMT.SelectedIndexChanged += new System.EventHandler(this.tabControleHMT_SelectedIndexChanged);
             // 
-            // tabControlSystem
+            // tabPageSystem
             // 
-            this.tabControlSystem.Controls.Add(this.groupBoxHardwareControl);
-            this.tabControlSystem.Controls.Add(this.groupBoxDriveInformation);
-            this.tabControlSystem.Controls.Add(this.groupBoxSystemMemory);
-            this.tabControlSystem.Controls.Add(this.groupBoxSystemInformation);
-            this.tabControlSystem.Controls.Add(this.groupBoxBIOSInformation);
-            this.tabControlSystem.Location = new System.Drawing.Point(4, 22);
-            this.tabControlSystem.Name = "tabControlSystem";
-            this.tabControlSystem.Padding = new System.Windows.Forms.Padding(3);
-            this.tabControlSystem.Size = new System.Drawing.Size(819, 588);
-            this.tabControlSystem.TabIndex = 0;
-            this.tabControlSystem.Text = "System";
-            this.tabControlSystem.UseVisualStyleBackColor = true;
+            this.tabPageSystem.Controls.Add(this.groupBoxHardwareControl);
+            this.tabPageSystem.Controls.Add(this.groupBoxDriveInformation);
+            this.tabPageSystem.Controls.Add(this.groupBoxSystemMemory);
+            this.tabPageSystem.Controls.Add(this.groupBoxSystemInformation);
+            this.tabPageSystem.Controls.Add(this.groupBoxBIOSInformation);
+            this.tabPageSystem.Location = new System.Drawing.Point(4, 22);
+            this.tabPageSystem.Name = "tabPageSystem";
+            this.tabPageSystem.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPageSystem.Size = new System.Drawing.Size(819, 588);
+            this.tabPageSystem.TabIndex = 0;
+            this.tabPageSystem.Text = "System";
+            this.tabPageSystem.UseVisualStyleBackColor = true;
             // 
             // groupBoxHardwareControl
             // 
@@ -734,8 +734,8 @@ namespace eHMT
             this.groupBoxTemperature.Controls.Add(this.chartTemperatureSystemTemperature);
             this.groupBoxTemperature.Controls.Add(this.labelTemperatureCpuTemperature);
             this.groupBoxTemperature.Controls.Add(this.labelTemperatureCpuTemperatureData);
-            this.groupBoxTemperature.Controls.Add(this.labellabellabelTemperatureSystemTemperature);
-            this.groupBoxTemperature.Controls.Add(this.labellabelTemperatureSystemTemperature);
+            this.groupBoxTemperature.Controls.Add(this.labelTemperatureSystemTemperatureData);
+            this.groupBoxTemperature.Controls.Add(this.labelTemperatureSystemTemperature);
             this.groupBoxTemperature.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(136)));
             this.groupBoxTemperature.Location = new System.Drawing.Point(12, 9);
             this.groupBoxTemperature.Name = "groupBoxTemperature";
@@ -827,25 +827,25 @@ namespace eHMT
             this.labelTemperatureCpuTemperatureData.TabIndex = 33;
             this.labelTemperatureCpuTemperatureData.Text = "          ";
             // 
-            // labellabellabelTemperatureSystemTemperature
+            // labelTemperatureSystemTemperatureData
             // 
-            this.labellabellabelTemperatureSystemTemperature.AutoSize = true;
-            this.labellabellabelTemperatureSystemTemperature.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(136)));
-            this.labellabellabelTemperatureSystemTemperature.Location = new System.Drawing.Point(541, 37);
-            this.labellabellabelTemperatureSystemTemperature.Name = "labellabellabelTemperatureSystemTemperature";
-            this.labellabellabelTemperatureSystemTemperature.Size = new System.Drawing.Size(37, 13);
-            this.labellabellabelTemperatureSystemTemperature.TabIndex = 37;
-            this.labellabellabelTemperatureSystemTemperature.Text = "          ";
+            this.labelTemperatureSystemTemperatureData.AutoSize = true;
+            this.labelTemperatureSystemTemperatureData.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(136)));
+            this.labelTemperatureSystemTemperatureData.Location = new System.Drawing.Point(541, 37);
+            this.labelTemperatureSystemTemperatureData.Name = "labelTemperatureSystemTemperatureData";
+            this.labelTemperatureSystemTemperatureData.Size = new System.Drawing.Size(37, 13);
+            this.labelTemperatureSystemTemperatureData.TabIndex = 37;
+            this.labelTemperatureSystemTemperatureData.Text = "          ";
             // 
-            // labellabelTemperatureSystemTemperature
+            // labelTemperatureSystemTemperature
             // 
-            this.labellabelTemperatureSystemTemperature.AutoSize = true;
-            this.labellabelTemperatureSystemTemperature.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(136)));
-            this.labellabelTemperatureSystemTemperature.Location = new System.Drawing.Point(401, 37);
-            this.labellabelTemperatureSystemTemperature.Name = "labellabelTemperatureSystemTemperature";
-            this.labellabelTemperatureSystemTemperature.Size = new System.Drawing.Size(107, 13);
-            this.labellabelTemperatureSystemTemperature.TabIndex = 36;
-            this.labellabelTemperatureSystemTemperature.Text = "System Temperature:";
+            this.labelTemperatureSystemTemperature.AutoSize = true;
+            this.labelTemperatureSystemTemperature.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(136)));
+            this.labelTemperatureSystemTemperature.Location = new System.Drawing.Point(401, 37);
+            this.labelTemperatureSystemTemperature.Name = "labelTemperatureSystemTemperature";
+            this.labelTemperatureSystemTemperature.Size = new System.Drawing.Size(107, 13);
+            this.labelTemperatureSystemTemperature.TabIndex = 36;
+            this.labelTemperatureSystemTemperature.Text = "System Temperature:";
             // 
             // groupBoxVoltage
             // 
@@ -1383,7 +1383,7 @@ namespace eHMT
             this.Shown += new System.EventHandler(this.Form1_Shown);
             this.Resize += new System.EventHandler(this.Form1_Resize);
             this.tabControleHMT.ResumeLayout(false);
-            this.tabControlSystem.ResumeLayout(false);
+            this.tabPageSystem.ResumeLayout(false);
             this.groupBoxHardwareControl.ResumeLayout(false);
             this.groupBoxHardwareControl.PerformLayout();
             this.groupBoxDriveInformation.ResumeLayout(false);
@@ -1459,8 +1459,8 @@ namespace eHMT
         private System.Windows.Forms.DataVisualization.Charting.Chart chartTemperatureSystemTemperature;
         private System.Windows.Forms.Label labelTemperatureCpuTemperature;
         private System.Windows.Forms.Label labelTemperatureCpuTemperatureData;
-        private System.Windows.Forms.Label labellabellabelTemperatureSystemTemperature;
-        private System.Windows.Forms.Label labellabelTemperatureSystemTemperature;
+        private System.Windows.Forms.Label labelTemperatureSystemTemperatureData;
+        private System.Windows.Forms.Label labelTemperatureSystemTemperature;
         private System.Windows.Forms.GroupBox groupBoxVoltage;
         private System.Windows.Forms.Label labelVoltageVCORE;
         private System.Windows.Forms.Label labelVoltageVCOREData;
@@ -1471,7 +1471,7 @@ namespace eHMT
         private System.Windows.Forms.GroupBox groupBoxSetupVoltage;
         private System.Windows.Forms.GroupBox groupBoxSetupTemperature;
         private System.Windows.Forms.GroupBox groupBoxSetup;
-        private System.Windows.Forms.TabPage tabControlSystem;
+        private System.Windows.Forms.TabPage tabPageSystem;
         private System.Windows.Forms.GroupBox groupBoxHardwareControl;
         private System.Windows.Forms.Label labelRecallDefault;
         private System.Windows.Forms.Label labelAudioVolume;

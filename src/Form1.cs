@@ -495,7 +495,7 @@ namespace eHMT
             // The stored volume is 0–100 and the call takes a fraction, so 75 gives 0.75. The 100f
             // forces float division; integer division by 100 would give 0 for every value below
             // 100.
-            audioControl.setMasterTargetVolumeVolume(ref_iIntControl/100f);
+            audioControl.setMasterTargetVolume(ref_iIntControl/100f);
         }
         /// <summary>
         /// checkAlarmRegistryData() function
@@ -743,7 +743,7 @@ namespace eHMT
             labelTemperatureCpuTemperatureData.Text = (temperatureInformation.processorTemperature).ToString() + "   ℃";
 
             //systemTemperature
-            labellabellabelTemperatureSystemTemperature.Text = temperatureInformation.systemTemperature.ToString() + "   ℃";
+            labelTemperatureSystemTemperatureData.Text = temperatureInformation.systemTemperature.ToString() + "   ℃";
 
             //vCORE
             labelVoltageVCOREData.Text = voltageInformation.vCORE.ToString() + "  V";
@@ -1292,7 +1292,7 @@ namespace eHMT
                 iIntControl = audioInformation.audioDefaultVolume;
                 // The default volume is 0–100 and is turned into a fraction as in
                 // setupControlRegData.
-                audioControl.setMasterTargetVolumeVolume(iIntControl/100f);
+                audioControl.setMasterTargetVolume(iIntControl/100f);
                 controlRegInformation.regControlAudio = iIntControl;
                 updateAudioData();
 
@@ -1467,7 +1467,7 @@ namespace eHMT
 
             iIntControl = audioTransTrackBar.Value;
             // A slider value of 40 becomes 0.40.
-            audioControl.setMasterTargetVolumeVolume(iIntControl/100f);
+            audioControl.setMasterTargetVolume(iIntControl/100f);
             controlRegInformation.regControlAudio = iIntControl;
             Thread.Sleep(1);
         }

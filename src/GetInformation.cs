@@ -82,7 +82,7 @@ namespace eHMT
             ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT * FROM Win32_BIOS");
             ManagementObjectSearcher searcher2 = new ManagementObjectSearcher("SELECT * FROM Win32_ComputerSystem ");
 
-            string temp = "";
+            string releaseDate = "";
             int i = 0;
 
             biosInformation.biosVersion = getBIOSVersion( biosInformation);
@@ -95,15 +95,15 @@ namespace eHMT
             foreach (ManagementObject queryObj in searcher.Get())
             {
                 biosInformation.biosManufacturer = queryObj["Manufacturer"].ToString();
-                temp = queryObj["ReleaseDate"].ToString();
+                releaseDate = queryObj["ReleaseDate"].ToString();
                 biosInformation.biosDescription = queryObj["Description"].ToString();
                 break;
 
             }
             // WMI returns ReleaseDate in CIM datetime form (yyyymmddHHMMSS...), which is reordered
             // to month/day/year. For example "20190315000000.000000+000" becomes "03/15/2019". If
-            // no BIOS instance is returned, temp stays empty and Substring throws.
-            biosInformation.biosReleaseDate = temp.Substring(4, 2) + "/" + temp.Substring(6, 2) + "/" + temp.Substring(0, 4);      //ISSUEDATE
+            // no BIOS instance is returned, releaseDate stays empty and Substring throws.
+            biosInformation.biosReleaseDate = releaseDate.Substring(4, 2) + "/" + releaseDate.Substring(6, 2) + "/" + releaseDate.Substring(0, 4);      //ISSUEDATE
 
             foreach (ManagementObject queryObj in searcher2.Get())
             {
@@ -279,15 +279,15 @@ namespace eHMT
         /// </summary>
         public bool checkNumberOfLogicalDisk(LogicalDiskInformation logicalDiskInformation)
         {
-            int a = 0;
+            int logicalDiskCount = 0;
             ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT * FROM Win32_LogicalDisk");
 
             foreach (ManagementObject queryObj in searcher.Get())
             {
                 logicalDiskInformation.currentLogicalDiskName = queryObj["Name"].ToString();
-                a++;
+                logicalDiskCount++;
             }
-            logicalDiskInformation.numberOfLogicalDiskNew = a;
+            logicalDiskInformation.numberOfLogicalDiskNew = logicalDiskCount;
 
 
             if (logicalDiskInformation.numberOfLogicalDiskNew != logicalDiskInformation.numberOfLogicalDisk)
@@ -582,7 +582,7 @@ namespace eHMT
             {
                 if(temperatureInformation.systemTemperature == 0)
                 {
-                    temperatureInformation.systemTemperature = (uint)(temperatureInformation.systemExTemperature * 4)/5;
+                    temperatureInformation.systemTemperature = (temperatureInformation.systemExTemperature * 4) / 5;
                 }
                 else
                 {
@@ -833,7 +833,7 @@ namespace eHMT
         /// the flag is set, the last accepted volume is reused. The scalar is multiplied by 100 for
         /// display, so 0.66 becomes 66. The method always returns false.
         /// </summary>
-        public bool getMasterCurrentVolume(AudioInformation audioInformation, Label labelSetAudioVolume, TransTrackBar brightnessTransTrackBar)
+        public bool getMasterCurrentVolume(AudioInformation audioInformation, Label labelSetAudioVolume, TransTrackBar audioTransTrackBar)
         {
             if (audioInformation.eACLData.runningFlag == 0)
             {
@@ -863,9 +863,9 @@ namespace eHMT
             audioInformation.audioCurrentVolume = Convert.ToInt32(audioInformation.eACLData.masterVolume * 100);
             labelSetAudioVolume.Text = audioInformation.audioCurrentVolume.ToString();
 
-            if (audioInformation.audioCurrentVolume != brightnessTransTrackBar.Value && audioInformation.audioTransTrackBarOnFocus == false)
+            if (audioInformation.audioCurrentVolume != audioTransTrackBar.Value && audioInformation.audioTransTrackBarOnFocus == false)
             {
-                brightnessTransTrackBar.Value = audioInformation.audioCurrentVolume;
+                audioTransTrackBar.Value = audioInformation.audioCurrentVolume;
             }
 
             return false;

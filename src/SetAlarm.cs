@@ -334,7 +334,7 @@ namespace eHMT
         /// </summary>
         public void saveAlarmLog(ListBox listBoxAlarm, string alarmMessage)
         {
-            string savePath = @Application.StartupPath;
+            string savePath = Application.StartupPath;
             string tempString = alarmMessage.Substring(3);
             StreamWriter sw = null;
             FileInfo fileInfo = new FileInfo(savePath + @"\" + "AlarmLog.txt");
@@ -367,8 +367,8 @@ namespace eHMT
         /// </summary>
         public bool checkAlarmFileSize(string alarmMessage)
         {
-            string i = @Application.StartupPath;
-            StreamReader streamReader = new StreamReader(i + @"\" + "AlarmLog.txt");
+            string savePath = Application.StartupPath;
+            StreamReader streamReader = new StreamReader(savePath + @"\" + "AlarmLog.txt");
 
             if (streamReader.BaseStream.Length > 10000000)
             {
@@ -380,14 +380,14 @@ namespace eHMT
                 string str = readAlarmLog();
                 // Append mode means a second rollover in the same second adds to the same archive
                 // rather than replacing it.
-                StreamWriter sw = new StreamWriter(i + tempString + ".txt", true);
+                StreamWriter sw = new StreamWriter(savePath + tempString + ".txt", true);
                 sw.Write(str);
                 sw.Close();
                 // Must close before the truncating open. StreamReader holds the file with
                 // read-only sharing, so opening it for writing would fail.
                 streamReader.Close();
                 // Append false truncates the log to zero length.
-                StreamWriter sw2 = new StreamWriter(i + @"\" + "AlarmLog.txt", false, Encoding.Default);
+                StreamWriter sw2 = new StreamWriter(savePath + @"\" + "AlarmLog.txt", false, Encoding.Default);
                 sw2.Close();
                 return true;
             }
@@ -446,7 +446,7 @@ namespace eHMT
             string alarmTime;
             alarmTime = setAlarmTime();
 
-            string savePath = @Application.StartupPath;
+            string savePath = Application.StartupPath;
             string tempString = alarmTime + "   " + alarmMessage;
             StreamWriter sw = null;
             FileInfo fileInfo = new FileInfo(savePath + @"\" + "debugLog.txt");
@@ -477,19 +477,19 @@ namespace eHMT
         /// </summary>
         public bool checkDebugFileSize(string alarmMessage)
         {
-            string i = @Application.StartupPath;
-            StreamReader streamReader = new StreamReader(i + @"\" + "debugLog.txt");
+            string savePath = Application.StartupPath;
+            StreamReader streamReader = new StreamReader(savePath + @"\" + "debugLog.txt");
             if (streamReader.BaseStream.Length > 10000000)
             {
                 string tempString = @"\" + "debugLog" + "-" + alarmMessage.Substring(17, 4) + "-" + alarmMessage.Substring(11, 2) + "-" + alarmMessage.Substring(14, 2)
                     + "-" + alarmMessage.Substring(3, 2) + "-" + alarmMessage.Substring(6, 2) + "-" + alarmMessage.Substring(0, 2);
 
                 string str = streamReader.ReadToEnd();
-                StreamWriter sw = new StreamWriter(i + tempString + ".txt", true);
+                StreamWriter sw = new StreamWriter(savePath + tempString + ".txt", true);
                 sw.Write(str);
                 sw.Close();
                 streamReader.Close();
-                StreamWriter sw2 = new StreamWriter(i + @"\" + "debugLog.txt", false, Encoding.Default);
+                StreamWriter sw2 = new StreamWriter(savePath + @"\" + "debugLog.txt", false, Encoding.Default);
                 sw2.Close();
                 return true;
             }

@@ -46,7 +46,7 @@ namespace eHMT
         public string debugvCORE;
         public string debugvDIMM;
 
-        public string debugProcessorTemperatureDate;
+        public string debugProcessorTemperatureData;
         public string debugSystemTemperatureData;
         public string debugvCOREData;
         public string debugvDIMMData;

@@ -23,7 +23,7 @@ namespace eHMT.Tests
             using (RunningForm running = new RunningForm(0))
             {
                 Assert.Equal("65   ℃", running.text("labelTemperatureCpuTemperatureData"));
-                Assert.Equal("40   ℃", running.text("labellabellabelTemperatureSystemTemperature"));
+                Assert.Equal("40   ℃", running.text("labelTemperatureSystemTemperatureData"));
                 Assert.Equal("1.2  V", running.text("labelVoltageVCOREData"));
                 Assert.Equal("1.356  V", running.text("labelVoltageVDIMMData"));
 
@@ -36,7 +36,7 @@ namespace eHMT.Tests
 
                 // TMPIN2 0 shows 80 % of 40; VIN1 200 (2.4 V) is rejected and repeats 1.356 V.
                 Assert.Equal("75   ℃", running.text("labelTemperatureCpuTemperatureData"));
-                Assert.Equal("32   ℃", running.text("labellabellabelTemperatureSystemTemperature"));
+                Assert.Equal("32   ℃", running.text("labelTemperatureSystemTemperatureData"));
                 Assert.Equal("1.14  V", running.text("labelVoltageVCOREData"));
                 Assert.Equal("1.356  V", running.text("labelVoltageVDIMMData"));
                 Assert.Equal(new double[] { 0, 1 }, running.get<Chart>("chartTemperatureCpuTemperature").Series[0].Points.Select(point => point.XValue));
