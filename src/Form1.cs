@@ -598,7 +598,6 @@ namespace eHMT
         /// </summary>
         public void getSystemBiosRegistryData()
         {
-            string computerName;
             string subKey = "HARDWARE\\DESCRIPTION\\System\\BIOS";
             RegistryKey configKey;
             configKey = Registry.LocalMachine.CreateSubKey(subKey);
@@ -607,11 +606,9 @@ namespace eHMT
             {
                 // Both BaseBoardProduct and BIOSVersion must exist. GetValue returns null for a
                 // missing value, and ToString on it throws NullReferenceException.
-                computerName = configKey.GetValue("BaseBoardProduct").ToString();
-                biosInformation.modelName = computerName;
+                biosInformation.modelName = configKey.GetValue("BaseBoardProduct").ToString();
 
-                computerName = configKey.GetValue("BIOSVersion").ToString();
-                biosInformation.dmiBiosVersion = computerName;
+                biosInformation.dmiBiosVersion = configKey.GetValue("BIOSVersion").ToString();
                 
                 configKey.Dispose();
             }
@@ -908,7 +905,7 @@ namespace eHMT
         {
             // Stored before getSystemData and the chart draw, both of which receive
             // logicalDiskInformation.
-            logicalDiskInformation.selectedLogicalDiskName = comboBoxLogicalDisk.Text.ToString();
+            logicalDiskInformation.selectedLogicalDiskName = comboBoxLogicalDisk.Text;
             getSystemData();
             updateSystemData();
             drawInformationData.drawLogicalDiskData(chartLogicalDisk, logicalDiskInformation);
@@ -1644,9 +1641,8 @@ namespace eHMT
                 labelAboutTitle.Text = labelAboutTitle.Text + typeof(Program).Assembly.GetName().Version.ToString().Substring(0,6);
             }
 
-            // The bound 16 must match the number of labelInformation entries filled above. The
-            // text is appended, so a second call would repeat it.
-            for (int i = 0; i < 16; i++)
+            // The text is appended, so a second call would repeat it.
+            for (int i = 0; i < aboutInformation.labelInformation.Length; i++)
             {
                 labelAboutInfo.Text = labelAboutInfo.Text + aboutInformation.labelInformation[i];
             }
@@ -1669,13 +1665,10 @@ namespace eHMT
         /// </summary>
         public string memoryKBConvertToMB(ulong inputValue)
         {
-            String resultStr = inputValue.ToString("#,#", System.Globalization.CultureInfo.InvariantCulture);
             // Integer KB-to-MB conversion that truncates: 8,388,608 KB gives 8,192 and 1,500 KB
             // gives 1. With "#,#" a result of 0 formats as an empty string, so a value under 1,024
             // KB shows no number.
-            String outputValue = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:#,#}", Convert.ToInt32(inputValue / 1024));
-
-            return outputValue;
+            return String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:#,#}", Convert.ToInt32(inputValue / 1024));
         }
 
         /// <summary>
@@ -1683,12 +1676,9 @@ namespace eHMT
         /// </summary>
         public string driveByteConvertToGB(ulong inputValue)
         {
-            String resultStr = inputValue.ToString("#,#", System.Globalization.CultureInfo.InvariantCulture);
             // Truncating bytes-to-GB with 1024-based units: 500,107,862,016 bytes gives 465, not
             // 500. Below 1 GB the result is 0, which "#,#" formats as an empty string.
-            String outputValue = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:#,#}", Convert.ToInt32(inputValue / 1024 / 1024 / 1024));
-
-            return outputValue;
+            return String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:#,#}", Convert.ToInt32(inputValue / 1024 / 1024 / 1024));
         }
 
         /// <summary>
@@ -1696,12 +1686,9 @@ namespace eHMT
         /// </summary>
         public string setSystemValueStringFormat(ulong inputValue)
         {
-            String resultStr = inputValue.ToString("#,#", System.Globalization.CultureInfo.InvariantCulture);
             // Groups digits with commas under the invariant culture: 1234567 gives "1,234,567",
             // and 0 gives an empty string.
-            String outputValue = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:#,#}", inputValue);
-
-            return outputValue;
+            return String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:#,#}", inputValue);
         }
 
         /// <summary>

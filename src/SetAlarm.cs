@@ -142,7 +142,7 @@ namespace eHMT
                     string balloonTime = stringBuf.Substring(3, 18);
                     // Reports only after the error count exceeds 25. Unlike the voltage checks,
                     // this method does not reset the count.
-                    if (temperatureInformation.processorTemperatureErrorCount > (0 + 25))
+                    if (temperatureInformation.processorTemperatureErrorCount > 25)
                     {
                         showAlarmTabPage(stringBuf + "                                        Temperature is out of range! (CPU Temperature: " + temperatureInformation.processorTemperature.ToString() + ")", listBoxAlarm);
                         // setupEnable only gates the balloon and alarmFormShow. The list entry and
@@ -171,7 +171,7 @@ namespace eHMT
                     string stringBuf;
                     stringBuf = setAlarmTime();
                     string balloonTime = stringBuf.Substring(3, 18);
-                    if (temperatureInformation.systemTemperatureErrorCount > (0 + 25))
+                    if (temperatureInformation.systemTemperatureErrorCount > 25)
                     {
                         showAlarmTabPage(stringBuf + "                                        Temperature is out of range! (System Temperature: " + temperatureInformation.systemTemperature.ToString() + ")", listBoxAlarm);
                         if (setupEnable)
@@ -199,7 +199,7 @@ namespace eHMT
                     string balloonTime = stringBuf.Substring(3, 18);
                     // Resetting after a report means the next entry waits for the count to pass 25
                     // again.
-                    if (voltageInformation.vCOREErrorCount > (0 + 25))
+                    if (voltageInformation.vCOREErrorCount > 25)
                     {
                         showAlarmTabPage(stringBuf + "                                        Voltage is out of range! (VCORE: " + voltageInformation.vCORE.ToString() + ")", listBoxAlarm);
                         voltageInformation.vCOREErrorCount = 0;
@@ -226,7 +226,7 @@ namespace eHMT
                     string stringBuf;
                     stringBuf = setAlarmTime();
                     string balloonTime = stringBuf.Substring(3, 18);
-                    if (voltageInformation.vDIMMErrorCount > (0 + 25))
+                    if (voltageInformation.vDIMMErrorCount > 25)
                     {
                         showAlarmTabPage(stringBuf + "                                        Voltage is out of range! (VDIMM: " + voltageInformation.vDIMM.ToString() + ")", listBoxAlarm);
                         voltageInformation.vDIMMErrorCount = 0;
